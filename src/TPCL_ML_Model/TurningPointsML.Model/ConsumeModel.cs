@@ -1,0 +1,19 @@
+using System;
+using TurningPointsML.Model;
+using Microsoft.ML;
+namespace TurningPointsML.Model
+{
+     public class ConsumeModel
+    {
+     // For more info on consuming ML.NET models, visit https://aka.ms/model-builder-consume
+     public static ModelOutput Predict(ModelInput input)
+        {
+            var mlContext = new MLContext();
+            var sdcaPath =  Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\NinjaTrader 8\\templates\\MyResources\\MLModel.zip";
+            ITransformer mlModel = mlContext.Model.Load(sdcaPath, out var modelInputSchema);
+            var predEngine = mlContext.Model.CreatePredictionEngine<ModelInput, ModelOutput>(mlModel);
+            ModelOutput result = predEngine.Predict(input);
+            return result;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace TurningPointsML.Model
+{
+    public class ModelOutput
+    {
+        public float Score { get; set; }
+    }
+}
