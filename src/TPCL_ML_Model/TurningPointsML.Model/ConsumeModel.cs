@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using TurningPointsML.Model;
 using Microsoft.ML;
 namespace TurningPointsML.Model
@@ -9,7 +10,7 @@ namespace TurningPointsML.Model
      public static ModelOutput Predict(ModelInput input)
         {
             var mlContext = new MLContext();
-            var sdcaPath =  Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments) + "\\NinjaTrader 8\\templates\\MyResources\\MLModel.zip";
+            var sdcaPath =  Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "NinjaTrader 8", "templates", "MyResources", "MLModel.zip");
             ITransformer mlModel = mlContext.Model.Load(sdcaPath, out var modelInputSchema);
             var predEngine = mlContext.Model.CreatePredictionEngine<ModelInput, ModelOutput>(mlModel);
             ModelOutput result = predEngine.Predict(input);
