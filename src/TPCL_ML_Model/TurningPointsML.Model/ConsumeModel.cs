@@ -1,6 +1,5 @@
 using System;
 using System.IO;
-using TurningPointsML.Model;
 using Microsoft.ML;
 namespace TurningPointsML.Model
 {
@@ -13,8 +12,7 @@ namespace TurningPointsML.Model
             var sdcaPath =  Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.MyDocuments), "NinjaTrader 8", "templates", "MyResources", "MLModel.zip");
             ITransformer mlModel = mlContext.Model.Load(sdcaPath, out var modelInputSchema);
             var predEngine = mlContext.Model.CreatePredictionEngine<ModelInput, ModelOutput>(mlModel);
-            ModelOutput result = predEngine.Predict(input);
-            return result;
+            return predEngine.Predict(input);
         }
     }
 }
